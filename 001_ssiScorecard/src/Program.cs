@@ -18,7 +18,7 @@ namespace ssiScorecard
         private const string C_PROVIDER_NAME = "Microsoft.Jet.OleDb.4.0";
 
         [STAThread]
-        static void Main(string[] args)
+        internal static void Main(string[] args)
         {
             switch (args.Length > 0 ? args[0] : "")
             {
