@@ -108,6 +108,7 @@ namespace ssiScorecard.Tests
             FormDriver.When<frmHitStreakByTeam>(f =>
             {
                 FormDriver.CloseMessageBox(c => caption = c);
+                // Closing a modal window cancels it; Mono's Close() leaves DialogResult unset.
                 f.DialogResult = DialogResult.Cancel;
             });
 
