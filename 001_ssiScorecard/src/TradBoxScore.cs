@@ -24,6 +24,7 @@ namespace ssiScorecard
 
             string s = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
             s = s + "\\BoxScores";
+            Directory.CreateDirectory(s);
             // The test ignores case, so "Game1.SSI" loses its last four characters and becomes
             // BoxScores\Game1_TradBox.txt; otherwise every ".np3" in the name is replaced.
             if(iFileName.ToUpper().EndsWith(".SSI"))
@@ -34,7 +35,7 @@ namespace ssiScorecard
             {
                 iFileName = string.Format("{0}\\{1}", s, iFileName.Replace(C_FILE_EXT, "_TradBox.txt"));
             }
-            // The BoxScores folder must already exist, and this constructor sits outside the try.
+            // The BoxScores folder is made above; this constructor sits outside the try.
             StreamWriter iSW_TradSc = new StreamWriter(iFileName);
             try
             {

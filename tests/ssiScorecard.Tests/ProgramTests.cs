@@ -151,12 +151,12 @@ namespace ssiScorecard.Tests
         [Theory]
         [InlineData("Game1.SSI", "Game1_TradBox.txt")]
         [InlineData("Game2.np3", "Game2_TradBox.txt")]
-        public void BoxScore_WritesTheFileBesideTheProgram(string saved, string written)
+        public void BoxScore_WritesTheFileBesideTheProgramMakingItsFolder(string saved, string written)
         {
             string folder = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "BoxScores");
-            Directory.CreateDirectory(folder);
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);   // the program makes the folder when it is missing
             string path = Path.Combine(folder, written);
-            File.Delete(path);
 
             Run("boxscore", Path.Combine(Path.GetTempPath(), saved));
 
