@@ -1051,15 +1051,12 @@ namespace pelviFen
                             {
                                 //increment the out
                                 b_AddOut = true;
-                                // The batter is placed on first before the out is logged, but
-                                // KeepScoreOutTryAdv is passed PlayerOn1st's id, which by then is
-                                // the batter.
+                                // The out is logged under the runner's id, so the batter is
+                                // placed on first only after KeepScoreOutTryAdv.
                                 if (g.Outs < 2 && g.PlayerOn1st.ReachedOnError == false)
                                 {
                                     g.ShouldBeOuts += 1;
                                 }
-                                //move the batter to 1st base
-                                g.PlayerOn1st.BatterReachesBase(g, false, false);
                                 if (iResult2 == 0)
                                 {
                                     g.KeepScoreOutTryAdv(g.KSList, g.PlayerOn1st.Batter.PlayerID, "ota 7-5");
@@ -1072,6 +1069,8 @@ namespace pelviFen
                                     g.BatterResult = "SINGLE; runner on 3rd scores; runner on 1st out at 3rd 9-5; batter to 1st";
                                     g.FieldingAssistPutoutError(g, "x;1-9;2-5");
                                 }
+                                //move the batter to 1st base
+                                g.PlayerOn1st.BatterReachesBase(g, false, false);
                             }
                             else//the runner on 1st makes it to 3rd base
                             {
@@ -1698,7 +1697,10 @@ namespace pelviFen
                             g.keepScore.AtBat = "DP 4-6-3";
 
                             g.PlayerOn1st.SetBatterOnBaseToNull();
-                            g.Outs += 1;
+                            if (g.Outs < 2)
+                            {
+                                g.Outs += 1;
+                            }
                             // Runner out on the double play counts toward ShouldBeOuts only if he
                             // didn't reach on error.
                             if (g.PlayerOn1st.ReachedOnError == false)
@@ -2449,6 +2451,7 @@ namespace pelviFen
                             //give one run to the 3rd base runner
                             //credit the 3rd base runner with 1 RBI
                             g.KeepScoreRun(g.KSList, g.PlayerOn3rd.Batter.PlayerID);
+                            g.keepScore.RBI = 1;
                             //increment the Base Ball Game class Runs property (used for areas outside of the keeping of stats)
                             g.Runs += 1;
                             //increment the runs the runner on 3rd will add to the perGameBall keeper
@@ -2679,9 +2682,6 @@ namespace pelviFen
                         }
                         else
                         {
-                            //get the run for the KS
-                            g.KeepScoreOutTryScore(g.KSList, g.PlayerOn3rd.Batter.PlayerID, "ots 8-2");
-
                             g.keepScore.AtBat = "DP 8-2";
 
 
@@ -2689,6 +2689,8 @@ namespace pelviFen
                             // faster runners score on the fly.
                             if (g.PlayerOn3rd.Batter.Speed == -1)//the slow runner on third is thrown out at home
                             {
+                                //get the run for the KS
+                                g.KeepScoreOutTryScore(g.KSList, g.PlayerOn3rd.Batter.PlayerID, "ots 8-2");
                                 if (g.Outs == 1)
                                 {
                                     //add 1 more out
@@ -3194,7 +3196,7 @@ namespace pelviFen
                         {
                             //move the runner from 1st up to 3rd base
                             g.PlayerOn3rd.TransferOnBaseData(g.PlayerOn1st);
-                            g.PlayerOn1st.AdvancedOnError = true;
+                            g.PlayerOn3rd.AdvancedOnError = true;
 
                             //move the runner up from home to 2nd base
                             g.PlayerOn2nd.BatterReachesBase(g, true, false);
@@ -3690,9 +3692,9 @@ namespace pelviFen
                                     g.ShouldBeOuts += 1;
                                 }
 
-                                // g.Outs was already raised above, so Outs == 0 can't hold here;
-                                // both branches do the same thing and differ only in the message.
-                                if (g.Outs == 0 && iResult2 == 1)
+                                // g.Outs was already raised above, so Outs == 1 means there were no
+                                // outs; both branches do the same thing and differ only in the message.
+                                if (g.Outs == 1 && iResult2 == 1)
                                 {
                                     g.PlayerOn1st.Batter.SBA += 1;
                                     g.PlayerOn1st.SetBatterOnBaseToNull();

@@ -1208,7 +1208,7 @@ namespace pelviFen
                     }
 
                     //In the case of walks the players reach base contrary of error       
-                    if (g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn2nd.ReachedOnError == false)
+                    if (iReturn != 40 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn2nd.ReachedOnError == false)
                     {
                         //Basically if the player was advanced by walk we do not care about this record here
                         g.PlayerOn3rd.AdvancedOnError = false;
@@ -1516,6 +1516,7 @@ namespace pelviFen
                             {
                                 if (g.OBC2RunnerOn2nd == true)
                                 {
+                                    g.keepScore.AtBat = "8";
                                     g.BatterResult = "Fly out 8 (OBC); runners hold";
                                 }
                                 else

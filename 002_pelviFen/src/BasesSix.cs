@@ -2422,7 +2422,7 @@ namespace pelviFen
 						{
 							g.ShouldBeOuts += 1;
 						}
-						if(g.Outs == 1)
+						if(g.Outs == 2)
 						{
 							g.BatterResult = "DP; Fly out 9; runner on 3rd out at home 9-2";
 						}
@@ -2862,6 +2862,7 @@ namespace pelviFen
 									g.BatterResult = "Fly out 9 (OBC); runners hold";
 									break;
 							}
+							g.PlayerCard.AtBats += 1;
 						}
 						else
 						{

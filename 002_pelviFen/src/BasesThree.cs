@@ -1060,7 +1060,6 @@ namespace pelviFen
                             } else {
                                 g.keepScore.RBI = 0;
                                 g.keepScore.AtBat = "E-1";
-                                g.KeepScoreRun( g.KSList, g.PlayerOn3rd.Batter.PlayerID );
                                 g.PlayerOn3rd.SetBatterOnBaseToNull();
 
                                 //BASE ON ERROR FOR ERROR SKIP pitcher
@@ -2194,6 +2193,7 @@ namespace pelviFen
                         g.PitcherCard.BattersWalked++;
                         result = 6;//BB                
                         //run scores                
+                        g.KeepScoreRun( g.KSList, g.PlayerOn3rd.Batter.PlayerID );
                         g.Runs++;
                         g.PlayerOn3rd.Batter.Runs++;
                         g.PlayerOn3rd.PitcherAllowsRun( g, 3 );

@@ -503,6 +503,19 @@ namespace pelviFen
                     break;
             }
 
+            // Cases 45 and 46 add a ball on the play; on ball four the batter walks.
+            if (g.BallCount >= 4)
+            {
+                g.keepScore.AtBat = "BB";
+                g.PlayerOn1st.BatterReachesBase(g, false, false);
+                g.BatterResult += "; WALK (ball 4); batter to 1st";
+                g.BallCount = 0;
+                g.PlayerCard.Walks++;
+                g.PitcherCard.BattersWalked++;
+                iRollData = 6;
+                g.BatterHadResult = true;
+            }
+
             // All outs recorded in this call are applied here at once. InningsPitched must run
             // after this, because it compares against the starting outs.
             if(nObserved == true)
