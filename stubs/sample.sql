@@ -1,4 +1,4 @@
--- Sample game log for trying the program: run after 001_ssiScorecard/schema.sql.
+-- Sample game log for trying the program: run after ssiScorecard/schema.sql.
 INSERT INTO Team VALUES (1, 'Ravens'), (2, 'Comets'), (3, 'Pilots');
 INSERT INTO Player VALUES (10, 'Al', 'Baker'), (11, 'Carl', 'Dunn'), (20, 'Ed', 'Fisk'), (21, 'Gus', 'Hale');
 INSERT INTO GamesPlayed VALUES (1, 1, 2), (2, 2, 3);
