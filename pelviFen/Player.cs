@@ -28,26 +28,26 @@ namespace pelviFen
         // Keep track of the (winning/losing) pitcher and whether a pitcher was replaced
         public void PitcherAllowsRun(BaseballGame g, int iBaseRunner)
         {
-            // Holds the pitcher charged with this run, not a base runner. For 1, 2 or 3 it is the
-            // pitcher who let that runner on, so a relief pitcher is not charged for runners he
-            // inherited. Any other value, such as the batter scoring, charges the current pitcher.
-            PlayerCardClass runner;
+            // For 1, 2 or 3 the pitcher charged with this run is the one who let that runner on,
+            // so a relief pitcher is not charged for runners he inherited. Any other value, such
+            // as the batter scoring, charges the current pitcher.
+            PlayerCardClass chargedPitcher;
             int hTeam = g.HomeTeamRuns;
             int vTeam = g.VisitTeamRuns;
             int diff = 0;
             switch (iBaseRunner)
             {
                 case 1:
-                    runner = g.PlayerOn1st.Pitcher;
+                    chargedPitcher = g.PlayerOn1st.Pitcher;
                     break;
                 case 2:
-                    runner = g.PlayerOn2nd.Pitcher;
+                    chargedPitcher = g.PlayerOn2nd.Pitcher;
                     break;
                 case 3:
-                    runner = g.PlayerOn3rd.Pitcher;
+                    chargedPitcher = g.PlayerOn3rd.Pitcher;
                     break;
                 default:
-                    runner = g.PitcherCard;
+                    chargedPitcher = g.PitcherCard;
                     break;
             }
             // Winning and Losing pitcher designation is in point of game, not the active pitcher at the time.
@@ -55,7 +55,7 @@ namespace pelviFen
             // if a team LEADS by one or more runs (before the run is scored),
             // then record the winning pitcher
             // After all runs are determined, any pitcher behind who gets the run is the losing pitcher.
-            runner.RunsAllowed++;
+            chargedPitcher.RunsAllowed++;
 
             // hTeam and vTeam are local copies. g.Runs is added only to the batting team, and the
             // game totals are never changed here.
@@ -143,7 +143,7 @@ namespace pelviFen
                         }
                         // The pitcher charged with the run that gave up the lead becomes the
                         // losing pitcher. A later lead change overwrites both records.
-                        g.LosePitcherOfRecord = string.Format("{0},{1}", g.PitcherCard.TeamID, runner.PlayerID);
+                        g.LosePitcherOfRecord = string.Format("{0},{1}", g.PitcherCard.TeamID, chargedPitcher.PlayerID);
 
                     }
                     else if (vTeam == hTeam)
@@ -203,7 +203,7 @@ namespace pelviFen
                             g.WinningPitcherOnHold = false;
                         }
                         // The losing record here takes the team from the charged pitcher's card.
-                        g.LosePitcherOfRecord = string.Format("{0},{1}", runner.TeamID, runner.PlayerID);
+                        g.LosePitcherOfRecord = string.Format("{0},{1}", chargedPitcher.TeamID, chargedPitcher.PlayerID);
                     }
                     else if (vTeam == hTeam)
                     {

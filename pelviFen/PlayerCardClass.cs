@@ -477,25 +477,24 @@ namespace pelviFen
         public string GetPitcherControlLetter(int iRating)
         {
             string k = "";
-            int rating = iRating;
 
-            if (rating == -3)
+            if (iRating == -3)
             {
                 k = "ZZZ";
             }
-            else if (rating == -2)
+            else if (iRating == -2)
             {
                 k = "ZZ";
             }
-            else if (rating == -1)
+            else if (iRating == -1)
             {
                 k = "Z";
             }
-            else if (rating == 0)
+            else if (iRating == 0)
             {
                 k = "";
             }
-            else if (rating == 1)
+            else if (iRating == 1)
             {
                 k = "W";
             }
