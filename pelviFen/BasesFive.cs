@@ -33,7 +33,7 @@ namespace pelviFen
 
             // Outs is captured before any change so InningsPitched at the end can compare the outs
             // at the start of this play with the outs after it.
-            int p = g.Outs;
+            int pOuts = g.Outs;
 
             switch (iResult)
             {
@@ -316,8 +316,8 @@ namespace pelviFen
                     {
                         // The last argument is the base number of the runner whose earned-run
                         // status is being adjusted; here it is 3.
-                        EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                        g.ERChangedList.Add(err);
+                        EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                        g.ERChangedList.Add(earnedChange);
                     }
                     //take the 3rd base runner off 3rd base
                     g.PlayerOn3rd.SetBatterOnBaseToNull();
@@ -482,8 +482,8 @@ namespace pelviFen
                         }
                         else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                            g.ERChangedList.Add(earnedChange);
                         }
                         //take the 3rd base runner off 3rd base
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
@@ -604,8 +604,8 @@ namespace pelviFen
                                 {
                                     if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)
                                     {
-                                        EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                        g.ERChangedList.Add(err);
+                                        EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                        g.ERChangedList.Add(earnedChange);
                                     }
 
                                     //prepare the print string and the keep score string
@@ -642,8 +642,8 @@ namespace pelviFen
                                         // Base 2 is passed here where other branches pass 3; it
                                         // matches the runner's earned-run adjustment to the
                                         // sacrifice.
-                                        EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                        g.ERChangedList.Add(err);
+                                        EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                        g.ERChangedList.Add(earnedChange);
                                     }
 
                                     //batter gets an rbi, and is credited for a sacrifice fly
@@ -667,8 +667,8 @@ namespace pelviFen
                                 g.PlayerOn1st.PitcherAllowsRun(g, 1);//1 for the first base runner
                                 if (g.ShouldBeOuts <= 2 && g.PlayerOn1st.ReachedOnError == false)
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn1st.Pitcher.PlayerID, g.ShouldBeOuts, 1);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn1st.Pitcher.PlayerID, g.ShouldBeOuts, 1);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
 
                                 // Both runners come off after both runs are credited, because the
@@ -707,8 +707,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //take the 3rd base runner off 3rd base
@@ -822,8 +822,8 @@ namespace pelviFen
                                     // The run from first is unearned because of the error, so it
                                     // is queued as an EarnedRunChanged entry rather than charged
                                     // directly.
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn1st.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn1st.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
 
                                 //take the 1st base runner off 1st base
@@ -972,8 +972,8 @@ namespace pelviFen
                     }
                     else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)
                     {
-                        EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                        g.ERChangedList.Add(err);
+                        EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                        g.ERChangedList.Add(earnedChange);
                     }
 
                     // Walk-off test after the run from third scores; the runner from first stops
@@ -1159,8 +1159,8 @@ namespace pelviFen
                         }
                         else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                            g.ERChangedList.Add(earnedChange);
                         }
 
                         //remove the runner on third base
@@ -1451,13 +1451,13 @@ namespace pelviFen
                                 // The base number in the earned-run entry depends on the roll.
                                 if (iResult2 == 1)
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
                                 else
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
                             }
 
@@ -1584,13 +1584,13 @@ namespace pelviFen
 
                             if (iResult2 == 1)
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
                             else
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
                         }
 
@@ -1650,8 +1650,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //take the 3rd base runner off 3rd base
@@ -1763,8 +1763,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //take the 3rd base runner off 3rd base
@@ -1987,8 +1987,8 @@ namespace pelviFen
                                 }
                                 else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
 
                                 //and set values for later - will get picked up by ofKeepers
@@ -2067,8 +2067,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //remove the 3rd base runner
@@ -2137,8 +2137,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //take the 3rd base runner off 3rd base
@@ -2205,13 +2205,13 @@ namespace pelviFen
                                 {
                                     if (iResult2 == 0)
                                     {
-                                        EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                        g.ERChangedList.Add(err);
+                                        EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                        g.ERChangedList.Add(earnedChange);
                                     }
                                     else
                                     {
-                                        EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                        g.ERChangedList.Add(err);
+                                        EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                        g.ERChangedList.Add(earnedChange);
                                     }
                                 }
 
@@ -2335,8 +2335,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //remove the 3rd base runner
@@ -2465,8 +2465,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //remove the 3rd base runner
@@ -2591,8 +2591,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //take the 3rd base runner off 3rd base
@@ -2633,8 +2633,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //remove the 3rd base runner
@@ -2749,8 +2749,8 @@ namespace pelviFen
                                 }
                                 else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
 
 
@@ -3041,8 +3041,8 @@ namespace pelviFen
                                 }
                                 else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
 
 
@@ -3089,8 +3089,8 @@ namespace pelviFen
                         }
                         else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                            g.ERChangedList.Add(earnedChange);
                         }
 
 
@@ -3183,8 +3183,8 @@ namespace pelviFen
                         }
                         else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                            g.ERChangedList.Add(earnedChange);
                         }
 
                         //take the 3rd base runner off 3rd base
@@ -3258,13 +3258,13 @@ namespace pelviFen
                         // different base number.
                         if (g.PlayerOn3rd.AdvancedOnError == true)
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                            g.ERChangedList.Add(earnedChange);
                         }
                         else
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                            g.ERChangedList.Add(earnedChange);
                         }
                     }
 
@@ -3303,13 +3303,13 @@ namespace pelviFen
                     {
                         if (g.PlayerOn3rd.AdvancedOnError == true)
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                            g.ERChangedList.Add(earnedChange);
                         }
                         else
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                            g.ERChangedList.Add(earnedChange);
                         }
                     }
 
@@ -3366,14 +3366,14 @@ namespace pelviFen
                             }
                             else
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
                         }
                         else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                         {
-                            EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                            g.ERChangedList.Add(err);
+                            EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                            g.ERChangedList.Add(earnedChange);
                         }
                     }
                     //take the 3rd base runner off 3rd base
@@ -3495,8 +3495,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
 
@@ -3667,8 +3667,8 @@ namespace pelviFen
                                 }
                                 else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                                 {
-                                    EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                    g.ERChangedList.Add(err);
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                    g.ERChangedList.Add(earnedChange);
                                 }
 
                                 //take the 3rd base runner off 3rd base
@@ -3786,8 +3786,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
                             //take the 3rd base runner off 3rd base
@@ -4241,8 +4241,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
 
@@ -4336,8 +4336,8 @@ namespace pelviFen
                             }
                             else if (g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false)//it is an error, hence, not an earned run
                             {
-                                EarnedRunChanged err = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
-                                g.ERChangedList.Add(err);
+                                EarnedRunChanged earnedChange = new EarnedRunChanged(g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                                g.ERChangedList.Add(earnedChange);
                             }
 
 
@@ -4410,7 +4410,7 @@ namespace pelviFen
                 g.Outs = g.Outs + 1;
             }
             //handle the innings pitched
-            g.InningsPitched(g, p);
+            g.InningsPitched(g, pOuts);
             //return the int
             return i_ReturnVal;
         }

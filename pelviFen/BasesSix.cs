@@ -15,7 +15,7 @@ namespace pelviFen
 			// Outs at entry are kept so InningsPitched can credit only the outs recorded during
 			// this call.
 			int pOuts = g.Outs;
-			int s = iResult;
+			int result = iResult;
 			// Set by any branch where the batter is retired; the single Outs increment at the end
 			// depends on it, so branches must not also add the batter's out to Outs themselves.
 			bool batterOut = false;
@@ -100,7 +100,7 @@ namespace pelviFen
 						g.BatterResult = "SINGLE (1 run scores); Walk Off Hit; Game Over";
 						// The returned code becomes a single so the caller records a single rather
 						// than the triple rolled.
-						s = 4;
+						result = 4;
 						g.PlayerCard.AtBats += 1;
 						g.PlayerCard.Hits += 1;
 						g.PlayerCard.RBI += 1;
@@ -153,7 +153,7 @@ namespace pelviFen
 						g.BatterResult = "SINGLE (1 run scores); Walk Off Hit; Game Over";
 						// Unlike the triple branch, AtBats, Hits and HitsAllowed are added for all
 						// paths after the switch-level block, so they are not repeated here.
-						s = 4;
+						result = 4;
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.Singles += 1;
 					}
@@ -256,7 +256,7 @@ namespace pelviFen
 											g.TeamError();
 											// Returned code 20 marks the play as an error; 40
 											// marks a sacrifice fly.
-											s = 20;
+											result = 20;
 										}
 										else
 										{
@@ -268,7 +268,7 @@ namespace pelviFen
 											}
 											g.PlayerCard.RBI += 1;
 											g.PlayerCard.SAF += 1;
-											s = 40;
+											result = 40;
 											g.BatterResult = "E-8 (1 run scores; Walk Off; credit batter with SAF); runner on 3rd scores";
 										}
 									}
@@ -281,7 +281,7 @@ namespace pelviFen
 											g.FieldingAssistPutoutError(g,"x;3-7");
 											g.PlayerCard.AtBats += 1;
 											g.TeamError();
-											s = 20;
+											result = 20;
 										}
 										else
 										{
@@ -293,7 +293,7 @@ namespace pelviFen
 											}
 											g.PlayerCard.RBI += 1;
 											g.PlayerCard.SAF += 1;
-											s = 40;
+											result = 40;
 											g.BatterResult = "E-7 (1 run scores; Walk Off; credit batter with SAF); runner on 3rd scores";
 										}
 									}
@@ -314,7 +314,7 @@ namespace pelviFen
 									}
 									g.PlayerCard.AtBats += 1;
 									g.TeamError();
-									s = 20;
+									result = 20;
 								}
 								g.PlayerOn3rd.TransferOnBaseData(g.PlayerOn2nd);
 								g.PlayerOn2nd.SetBatterOnBaseToNull();
@@ -356,7 +356,7 @@ namespace pelviFen
 											g.FieldingAssistPutoutError(g,"x;3-8");
 											g.PlayerCard.AtBats += 1;
 											g.TeamError();
-											s = 20;
+											result = 20;
 										}
 										else
 										{
@@ -373,7 +373,7 @@ namespace pelviFen
 											}
 											g.PlayerCard.RBI += 1;
 											g.PlayerCard.SAF += 1;
-											s = 40;
+											result = 40;
 											g.FieldingAssistPutoutError(g,"x;3-8");
 											g.TeamError();
 											g.BatterResult = "E-8 (2 run scores; credit batter with SAF); runner on 3rd scores; runner on 2nd scores; batter to 2nd";
@@ -401,7 +401,7 @@ namespace pelviFen
 											g.FieldingAssistPutoutError(g,"x;3-7");
 											g.PlayerCard.AtBats += 1;
 											g.TeamError();
-											s = 20;
+											result = 20;
 										}
 										else
 										{
@@ -418,7 +418,7 @@ namespace pelviFen
 											}
 											g.PlayerCard.RBI += 1;
 											g.PlayerCard.SAF += 1;
-											s = 40;
+											result = 40;
 											g.FieldingAssistPutoutError(g,"x;3-7");
 											g.TeamError();
 											g.BatterResult = "E-7 (2 runs score; credit batter with SAF); runner on 3rd scores; runner on 2nd scores; batter to 2nd";
@@ -472,7 +472,7 @@ namespace pelviFen
 									}
 									g.TeamError();
 									g.PlayerCard.AtBats += 1;
-									s = 20;
+									result = 20;
 								}
 							}
 							// Ends the whole single case here so the statistics below are not
@@ -1083,7 +1083,7 @@ namespace pelviFen
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.Singles += 1;
 						g.PitcherCard.HitsAllowed += 1;
-						s = 4;
+						result = 4;
 					}
 					else
 					{
@@ -1861,7 +1861,7 @@ namespace pelviFen
 						// a sacrifice fly is not an at bat.
 						g.PlayerCard.AtBats -= 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 					}		
 					g.FieldingAssistPutoutError(g,"x;2-6");
 					g.PlayerCard.AtBats += 1;
@@ -1916,7 +1916,7 @@ namespace pelviFen
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.AtBats -= 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 					}
 					g.PlayerCard.AtBats += 1;
 					g.FieldingAssistPutoutError(g,"x;2-9");
@@ -1959,7 +1959,7 @@ namespace pelviFen
 						g.BatterResult = "SAF 7; runner on 3rd scores; runner on 2nd holds";
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 					}
 					g.FieldingAssistPutoutError(g,"x;2-7");
 					break;
@@ -2008,7 +2008,7 @@ namespace pelviFen
 						}
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 					}
 					g.FieldingAssistPutoutError(g,"x;2-8");
 					break;
@@ -2044,7 +2044,7 @@ namespace pelviFen
 							}
 							g.PlayerOn3rd.TransferOnBaseData(g.PlayerOn2nd);
 							g.PlayerOn2nd.SetBatterOnBaseToNull();
-							s = 4;
+							result = 4;
 							g.PlayerOn1st.BatterReachesBase(g,false,false);
 							g.BatterResult = "SINGLE; runner on 3rd scores; runner on 2nd to 3rd; batter to 1st";
 							g.PlayerCard.Hits += 1;
@@ -2120,7 +2120,7 @@ namespace pelviFen
 						}
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 					}
 					g.FieldingAssistPutoutError(g,"x;2-9");
 					break;
@@ -2130,7 +2130,7 @@ namespace pelviFen
 					if(g.PitcherCard.ControlRating > 0)
 					{
 						g.keepScore.AtBat = "BB";
-						s = 6;
+						result = 6;
 						g.PlayerOn1st.BatterReachesBase(g,false,false);
 						g.BatterResult = "WALK; batter to 1st (bases loaded)";
 						g.PlayerCard.Walks += 1;
@@ -2159,7 +2159,7 @@ namespace pelviFen
 					if(g.PitcherCard.KRating >= 8)
 					{
 						g.keepScore.AtBat = "K";
-						s = 13;
+						result = 13;
 						g.BatterResult = "K";
 						g.PlayerCard.Strikeouts += 1;
 						g.PitcherCard.BattersStruckout += 1;
@@ -2231,7 +2231,7 @@ namespace pelviFen
 								g.BatterResult = "SAF 7; runner on 3rd scores; runner on 2nd holds";
 								g.PlayerCard.RBI += 1;
 								g.PlayerCard.SAF += 1;
-								s = 40;
+								result = 40;
 							}
 							g.FieldingAssistPutoutError(g,"x;2-7");
 						}
@@ -2273,7 +2273,7 @@ namespace pelviFen
 								}
 								g.PlayerCard.RBI += 1;
 								g.PlayerCard.SAF += 1;
-								s = 40;
+								result = 40;
 							}
 							g.FieldingAssistPutoutError(g,"x;2-8");
 						}
@@ -2323,7 +2323,7 @@ namespace pelviFen
 								}
 								g.PlayerCard.RBI += 1;
 								g.PlayerCard.SAF += 1;
-								s = 40;
+								result = 40;
 							}
 							g.FieldingAssistPutoutError(g,"x;2-9");
 						}
@@ -2394,7 +2394,7 @@ namespace pelviFen
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.AtBats -= 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 					}
 					g.FieldingAssistPutoutError(g,"x;2-8");
 					g.PlayerCard.AtBats += 1;
@@ -2481,7 +2481,7 @@ namespace pelviFen
 						g.PlayerCard.RBI += 1;
 						g.PlayerCard.AtBats -= 1;
 						g.PlayerCard.SAF += 1;
-						s = 40;
+						result = 40;
 						g.FieldingAssistPutoutError(g,"x;2-9");
 					}
 					g.PlayerCard.AtBats += 1;
@@ -2641,7 +2641,7 @@ namespace pelviFen
 							}
 							g.PlayerCard.RBI += 1;
 							g.PlayerCard.SAF += 1;
-							s = 40;
+							result = 40;
 							g.BatterResult = "E-7; runner on 3rd scores (credit batter with SAF); runner on 2nd to 3rd; batter to 2nd on throw home";
 						}
 						g.PlayerOn3rd.TransferOnBaseData(g.PlayerOn2nd);
@@ -2733,7 +2733,7 @@ namespace pelviFen
 						g.keepScore.RBI = 1;
 						g.keepScore.HitType = 1;
 						g.keepScore.AtBat = "*1B";
-						s = 4;
+						result = 4;
 						g.Runs += 1;
 						g.PlayerOn3rd.Batter.Runs += 1;
 						g.PlayerOn3rd.PitcherAllowsRun(g,3);
@@ -2837,7 +2837,7 @@ namespace pelviFen
 					if(g.Outs == 2)
 					{
 						g.keepScore.AtBat = "K";
-						s = 13;
+						result = 13;
 						g.BatterResult = "K";
 						g.PlayerCard.Strikeouts += 1;
 						g.PlayerCard.AtBats += 1;
@@ -2911,7 +2911,7 @@ namespace pelviFen
 							}
 							g.PlayerCard.RBI += 1;
 							g.PlayerCard.SAF += 1;
-							s = 40;
+							result = 40;
 						}
 					}
 					break;
@@ -2961,7 +2961,7 @@ namespace pelviFen
 					}
 					// Result code 36 is returned for every branch of this play, including the
 					// error branch.
-					s = 36;
+					result = 36;
 					g.PlayerCard.AtBats += 1;
 					break;
 				case 38: // E-5
@@ -3019,7 +3019,7 @@ namespace pelviFen
 					g.PlayerCard.AtBats += 1;
 					g.TeamError();
 					g.FieldingAssistPutoutError(g,"x;3-5");
-					s = 36;
+					result = 36;
 					break;
 				case 40: // balk
 					// Balks were not possible for pitchers with Arm 0 in the 1988 file, so the
@@ -3058,7 +3058,7 @@ namespace pelviFen
 					if(g.Outs == 2)
 					{
 						g.keepScore.AtBat = "1B";
-						s = 4;
+						result = 4;
 						g.BatterResult = "SINGLE; runner on 2nd out (hit by batted ball) PO-6";
 						g.PlayerCard.AtBats += 1;
 						g.PlayerCard.Hits += 1;
@@ -3083,7 +3083,7 @@ namespace pelviFen
 					else
 					{
 						g.keepScore.AtBat = "1B";
-						s = 4;
+						result = 4;
 						if(g.PlayerOn2nd.ReachedOnError == true)
 						{
 							g.ShouldBeOuts -= 1;
@@ -3165,7 +3165,7 @@ namespace pelviFen
 			// Credits innings pitched using the outs at entry, so this must come after the final
 			// change to Outs.
 			g.InningsPitched(g,pOuts);
-			return s;
+			return result;
 		}
 
 	}

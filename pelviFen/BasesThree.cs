@@ -202,18 +202,18 @@ namespace pelviFen
                         g.PlayerOn3rd.Batter.Runs++;
                         g.PlayerOn3rd.PitcherAllowsRun( g, 3 );
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC;
+                            EarnedRunChanged earnedChange;
                             
                             // A runner who advanced on an error is recorded with 2 rather than 3.
                             // EarnedRunChanged entries are queued so the earned-run decision can
                             // be settled later, not charged now.
                             if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                             } else {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                             }
 
-                            g.ERChangedList.Add( nErC );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         // The second argument marks the batter as reaching on an error, so a run
@@ -238,8 +238,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         // The secondary roll picks the batter's fate: 3 takes second on the throw
@@ -307,8 +307,8 @@ namespace pelviFen
                     if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                         g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                     } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                        EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                        g.ERChangedList.Add( nErC );
+                        EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                        g.ERChangedList.Add( earnedChange );
                     }
                     g.PlayerOn3rd.SetBatterOnBaseToNull();
                     // The steal of second happens only if the game is still going. A walk-off ends
@@ -407,17 +407,17 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC;
+                            EarnedRunChanged earnedChange;
 
                             // In this branch ReachedOnError is already known to be false, so the
                             // value 3 is always the one queued.
                             if ( g.PlayerOn3rd.ReachedOnError == true ) {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                             } else {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                             }
 
-                            g.ERChangedList.Add( nErC );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         g.BatterResult = "SAF 8; runner on 3rd scores";
@@ -441,20 +441,20 @@ namespace pelviFen
                     if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false && g.InfieldIn == false ) {
                         g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                     } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                        EarnedRunChanged nErC;
+                        EarnedRunChanged earnedChange;
 
                         if ( g.PlayerOn3rd.AdvancedOnError == true ) {
                             // For a runner who advanced on an error, the E-5 roll (iResult2 == 1)
                             // and the E-6 roll (0) queue 2, and the E-3 roll (2) queues 3.
                             if ( iResult2 == 2 ) {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                             } else {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                             }
                         } else {
-                            nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                         }
-                        g.ERChangedList.Add( nErC );
+                        g.ERChangedList.Add( earnedChange );
                     }
                     g.PlayerOn3rd.SetBatterOnBaseToNull();
                     // The batter reaches first on the error. The true argument keeps him out of
@@ -541,18 +541,18 @@ namespace pelviFen
                             // The runner's pitcher is saved before the batter replaces him, and is
                             // then set as the pitcher on the batter's base. Responsibility for the
                             // runner passes to the batter, as a fielder's choice requires.
-                            Pitcher thrdPitchr = g.PlayerOn3rd.Pitcher;
+                            PlayerCardClass thirdPitcher = g.PlayerOn3rd.Pitcher;
                             // The scored-out runner's ReachedOnError value is passed on, so his
                             // error status carries over to the batter who takes his place.
                             g.PlayerOn2nd.BatterReachesBase( g, g.PlayerOn3rd.ReachedOnError );
-                            g.PlayerOn2nd.Pitcher = thrdPitchr;
+                            g.PlayerOn2nd.Pitcher = thirdPitcher;
                             g.BatterResult = "FC; runner on 3rd out at 3rd 6-2-5; batter to 2nd on rundown";
                             g.FieldingAssistPutoutError( g, "x;1-6;1-2;2-5" );
                         } else {//FC 6-2
                             g.keepScore.AtBat = "6-2";
-                            Pitcher thrdPitchr = g.PlayerOn3rd.Pitcher;
+                            PlayerCardClass thirdPitcher = g.PlayerOn3rd.Pitcher;
                             g.PlayerOn1st.BatterReachesBase( g, g.PlayerOn3rd.ReachedOnError );
-                            g.PlayerOn1st.Pitcher = thrdPitchr;
+                            g.PlayerOn1st.Pitcher = thirdPitcher;
                             g.BatterResult = "FC; runner on 3rd out at home 6-2; batter safe at 1st";
                             g.FieldingAssistPutoutError( g, "x;1-6;2-2" );
                         }
@@ -623,9 +623,9 @@ namespace pelviFen
                                 g.FieldingAssistPutoutError( g, "x;1-6;2-3" );
                             } else {
                                 g.keepScore.AtBat = "FC 6-2";
-                                Pitcher thrdPitchr = g.PlayerOn3rd.Pitcher;
+                                PlayerCardClass thirdPitcher = g.PlayerOn3rd.Pitcher;
                                 g.PlayerOn1st.BatterReachesBase( g, g.PlayerOn3rd.ReachedOnError );
-                                g.PlayerOn1st.Pitcher = thrdPitchr;
+                                g.PlayerOn1st.Pitcher = thirdPitcher;
                                 g.PlayerOn3rd.SetBatterOnBaseToNull();
                                 g.BatterResult = "FC; runner on 3rd out at home 6-2; batter to 1st";
                                 g.FieldingAssistPutoutError( g, "x;1-6;2-2" );
@@ -640,15 +640,15 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC;
+                                EarnedRunChanged earnedChange;
 
                                 if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                 } else {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                 }
 
-                                g.ERChangedList.Add( nErC );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             g.BatterResult = "Groundout 6-3; runner on 3rd scores";
@@ -690,8 +690,8 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                g.ERChangedList.Add( nErC );
+                                EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             g.BatterResult = "Groundout 4-3; runner on 3rd scores";
@@ -728,8 +728,8 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                g.ERChangedList.Add( nErC );
+                                EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             g.BatterResult = "Groundout 3 unassisted; runner on 3rd scores";
@@ -891,15 +891,15 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC;
+                            EarnedRunChanged earnedChange;
 
                             if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                             } else {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                             }
 
-                            g.ERChangedList.Add( nErC );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         if ( iResult2 == 0 ) {
@@ -967,15 +967,15 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC;
+                                EarnedRunChanged earnedChange;
 
                                 if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                 } else {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                 }
 
-                                g.ERChangedList.Add( nErC );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             if ( iResult2 == 0 ) {
@@ -1050,8 +1050,8 @@ namespace pelviFen
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                     g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                                 } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                    EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                    g.ERChangedList.Add( nErC );
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 g.PlayerOn3rd.SetBatterOnBaseToNull();
                                 g.PlayerCard.RBI++;
@@ -1087,8 +1087,8 @@ namespace pelviFen
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                     g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                                 } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                    EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                    g.ERChangedList.Add( nErC );
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 g.PlayerOn3rd.SetBatterOnBaseToNull();
                                 g.PlayerCard.RBI++;
@@ -1138,8 +1138,8 @@ namespace pelviFen
                             g.keepScore.HitType = 1;
                             g.keepScore.AtBat = "*1B";
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == true ) {
-                                EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                g.ERChangedList.Add( nErC );
+                                EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn1st.BatterReachesBase( g, false );
                             g.BatterResult = "SINGLE; runner on 3rd scores";
@@ -1152,25 +1152,25 @@ namespace pelviFen
                             if ( iResult2 == 1 ) {
                                 g.keepScore.AtBat = "*4-3";
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                    g.ERChangedList.Add( nErC );
+                                    EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 g.BatterResult = "Groundout 4-3; runner on 3rd scores";
                                 g.FieldingAssistPutoutError( g, "x;1-4;2-3" );
                             } else {
                                 g.keepScore.AtBat = "*6-3";
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    EarnedRunChanged nErC;
+                                    EarnedRunChanged earnedChange;
 
                                     // This branch is entered only when AdvancedOnError is true, so
                                     // it always queues 2.
                                     if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                     } else {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                     }
 
-                                    g.ERChangedList.Add( nErC );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 g.BatterResult = "Groundout 6-3; runner on 3rd scores";
                                 g.FieldingAssistPutoutError( g, "x;1-6;2-3" );
@@ -1191,8 +1191,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         result = 40;
@@ -1257,15 +1257,15 @@ namespace pelviFen
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                     g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                                 } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                    EarnedRunChanged nErC;
+                                    EarnedRunChanged earnedChange;
 
                                     if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                     } else {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                     }
 
-                                    g.ERChangedList.Add( nErC );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 g.PlayerOn3rd.SetBatterOnBaseToNull();
                                 if ( iResult2 == 0 ) {
@@ -1315,8 +1315,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         result = 40;
@@ -1377,15 +1377,15 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC;
+                                EarnedRunChanged earnedChange;
 
                                 if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                 } else {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                 }
 
-                                g.ERChangedList.Add( nErC );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             if ( iResult2 == 0 ) {
@@ -1479,15 +1479,15 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC;
+                                EarnedRunChanged earnedChange;
 
                                 if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                 } else {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                 }
 
-                                g.ERChangedList.Add( nErC );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             if ( iResult2 == 0 ) {
                                 g.keepScore.RBI = 1;
@@ -1522,8 +1522,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         result = 40;
@@ -1604,15 +1604,15 @@ namespace pelviFen
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                     g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                                 } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                    EarnedRunChanged nErC;
+                                    EarnedRunChanged earnedChange;
 
                                     if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                     } else {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                     }
 
-                                    g.ERChangedList.Add( nErC );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 if ( iResult2 == 0 ) {
                                     g.keepScore.RBI = 1;
@@ -1667,8 +1667,8 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                g.ERChangedList.Add( nErC );
+                                EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             if ( g.Outs == 2 ) {
                                 g.PlayerOn1st.SetBatterOnBaseToNull();
@@ -1734,8 +1734,8 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                g.ERChangedList.Add( nErC );
+                                EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             if ( g.InfieldIn == true ) {
@@ -1777,8 +1777,8 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                                g.ERChangedList.Add( nErC );
+                                EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             g.BatterResult = "SINGLE; runner on 3rd scores";
@@ -1814,15 +1814,15 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC;
+                                EarnedRunChanged earnedChange;
 
                                 if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                 } else {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                 }
 
-                                g.ERChangedList.Add( nErC );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
                             g.BatterResult = "Groundout 6-3; runner on 3rd scores";
@@ -1846,8 +1846,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         // The batter is placed before CheckGameOver. A walk-off changes only the
@@ -1882,21 +1882,21 @@ namespace pelviFen
                             if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false && g.InfieldIn == false ) {
                                 g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                             } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                EarnedRunChanged nErC;
+                                EarnedRunChanged earnedChange;
 
                                 if ( g.PlayerOn3rd.AdvancedOnError == true ) {
                                     // For a runner who advanced on an error, an E-4 (roll 5)
                                     // queues 3, and the other errors queue 2.
                                     if ( iResult2 == 5 ) {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                     } else {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                     }
                                 } else {
-                                    nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                    earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                 }
 
-                                g.ERChangedList.Add( nErC );
+                                g.ERChangedList.Add( earnedChange );
                             }
                             g.PlayerOn3rd.SetBatterOnBaseToNull();
 
@@ -1942,8 +1942,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false && g.InfieldIn == false && iResult2 != 0 ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.BatterResult = "E-3 (2 Base error, one run scores); runner on 3rd scores; batter safe at 2nd";
                         g.FieldingAssistPutoutError( g, "x;3-3" );
@@ -1959,15 +1959,15 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false && g.InfieldIn == false && iResult2 != 0 ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC;
+                            EarnedRunChanged earnedChange;
 
                             if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                             } else {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                             }
 
-                            g.ERChangedList.Add( nErC );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.BatterResult = "E-7 (2 Base error); runner on 3rd scores; batter safe at 2nd";
                         g.FieldingAssistPutoutError( g, "x;3-7" );
@@ -1992,15 +1992,15 @@ namespace pelviFen
                         // straight to the pitcher.
                         g.keepScore.AtBat = "E-9"; //RBI is added on the next play result
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC;
+                            EarnedRunChanged earnedChange;
 
                             if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                             } else {
-                                nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                             }
 
-                            g.ERChangedList.Add( nErC );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.BatterResult = "E-9; runner on 3rd scores; batter safe at 1st";
                         g.PlayerCard.AtBats++;
@@ -2008,8 +2008,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
 
                         // With two outs the error cannot be scored as a sacrifice fly, so it stays
@@ -2089,15 +2089,15 @@ namespace pelviFen
                                 if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                                     g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                                 } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                                    EarnedRunChanged nErC;
+                                    EarnedRunChanged earnedChange;
 
                                     if ( g.PlayerOn3rd.AdvancedOnError == true ) {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 2 );
                                     } else {
-                                        nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                                        earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
                                     }
 
-                                    g.ERChangedList.Add( nErC );
+                                    g.ERChangedList.Add( earnedChange );
                                 }
                                 g.PlayerOn3rd.SetBatterOnBaseToNull();
                                 // A count of 0 here means a strikeout just occurred, so the steal
@@ -2200,8 +2200,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         g.PlayerOn1st.BatterReachesBase( g, false );
@@ -2217,8 +2217,8 @@ namespace pelviFen
                         if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false && g.PlayerOn3rd.AdvancedOnError == false ) {
                             g.PlayerOn3rd.Pitcher.EarnedRunsAllowed += 1;
                         } else if ( g.ShouldBeOuts <= 2 && g.PlayerOn3rd.ReachedOnError == false ) {
-                            EarnedRunChanged nErC = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
-                            g.ERChangedList.Add( nErC );
+                            EarnedRunChanged earnedChange = new EarnedRunChanged( g.PlayerOn3rd.Pitcher.PlayerID, g.ShouldBeOuts, 3 );
+                            g.ERChangedList.Add( earnedChange );
                         }
                         g.PlayerOn3rd.SetBatterOnBaseToNull();
                         g.BatterResult = "Wild Pitch - runner on 3rd scores; ball to the batter";

@@ -20,7 +20,7 @@ namespace pelviFen
             // Set by every branch that retires the batter or a runner; the single g.Outs increment
             // it triggers happens after the switch. Double plays add their second out inside the
             // branch.
-            bool nObserved = false;
+            bool addOut = false;
 
             switch (iResult)
             {
@@ -31,7 +31,7 @@ namespace pelviFen
                     // A sacrifice charges no at-bat, so AtBats is left alone here while SAC is
                     // counted.
                     g.keepScore.Sacrifice = 1;
-                    nObserved = true;
+                    addOut = true;
                     g.ShouldBeOuts++;
                     // The runner is copied to third before second is cleared; reversing these two
                     // calls would lose the runner's data.
@@ -163,7 +163,7 @@ namespace pelviFen
 
                 case 13:
                     g.keepScore.AtBat = "K";
-                    nObserved = true;
+                    addOut = true;
                     g.ShouldBeOuts++;
                     g.BatterResult = "K; runner on 2nd holds";
                     g.PlayerCard.Strikeouts++;
@@ -189,7 +189,7 @@ namespace pelviFen
                     else
                     {
                         g.keepScore.AtBat = "K";
-                        nObserved = true;
+                        addOut = true;
                         g.ShouldBeOuts++;
                         g.BatterResult = "K";
                         g.PlayerCard.Strikeouts++;
@@ -212,7 +212,7 @@ namespace pelviFen
                     break;
 
                 case 16:
-                    nObserved = true;
+                    addOut = true;
                     g.ShouldBeOuts++;
                     g.PlayerCard.AtBats++;
                     // The pitcher charged with the lead runner is carried over to the batter now
@@ -280,17 +280,17 @@ namespace pelviFen
                     g.Runs++;
                     g.PlayerOn2nd.Batter.Runs++;
                     g.PlayerOn2nd.PitcherAllowsRun(g, 2);
-                    EarnedRunChanged ERCRUN3;
+                    EarnedRunChanged earnedChange;
                     // An earned-run adjustment is queued only when the runner reached without an
                     // error and the reconstructed inning (ShouldBeOuts) has at most two outs. The
                     // last argument is 2 if the runner advanced on an error and 3 otherwise.
                     if (g.ShouldBeOuts <= 2 && g.PlayerOn2nd.ReachedOnError == false)
                     {
                         if (g.PlayerOn2nd.AdvancedOnError == true)
-                            ERCRUN3 = new EarnedRunChanged(g.PlayerOn2nd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
+                            earnedChange = new EarnedRunChanged(g.PlayerOn2nd.Pitcher.PlayerID, g.ShouldBeOuts, 2);
                         else
-                            ERCRUN3 = new EarnedRunChanged(g.PlayerOn2nd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
-                        g.ERChangedList.Add(ERCRUN3);
+                            earnedChange = new EarnedRunChanged(g.PlayerOn2nd.Pitcher.PlayerID, g.ShouldBeOuts, 3);
+                        g.ERChangedList.Add(earnedChange);
                     }
                     g.PlayerOn2nd.SetBatterOnBaseToNull();
                     // The batter takes over second base as soon as the scoring runner is cleared
@@ -304,7 +304,7 @@ namespace pelviFen
                     break;
 
                 case 30:
-                    nObserved = true;
+                    addOut = true;
                     g.ShouldBeOuts++;
                     g.PlayerCard.AtBats++;
                     // A double play is possible only with fewer than two outs. The second out is
@@ -331,7 +331,7 @@ namespace pelviFen
                     break;
 
                 case 31:
-                    nObserved = true;
+                    addOut = true;
                     g.ShouldBeOuts++;
                     g.PlayerCard.Strikeouts++;
                     g.PitcherCard.BattersStruckout++;
@@ -367,7 +367,7 @@ namespace pelviFen
                     if (g.StrikeCount == 3)
                     {
                         g.keepScore.AtBat = "K";
-                        nObserved = true;
+                        addOut = true;
                         g.ShouldBeOuts++;
                         iRollData = 13;
                         g.BatterHadResult = true;
@@ -392,7 +392,7 @@ namespace pelviFen
                     if (g.StrikeCount >= 3)
                     {
                         g.keepScore.AtBat = "K";
-                        nObserved = true;
+                        addOut = true;
                         g.ShouldBeOuts++;
                         iRollData = 13;
                         g.BatterHadResult = true;
@@ -440,7 +440,7 @@ namespace pelviFen
 
                 case 44:
                     g.KeepScorePickOff(g.KSList, g.PlayerOn2nd.Batter.PlayerID, "Pk Off 1-6");
-                    nObserved = true;
+                    addOut = true;
                     // A pickoff retires only the runner; BatterHadResult stays false so the same
                     // batter remains up.
                     if (g.PlayerOn2nd.ReachedOnError == false)
@@ -453,7 +453,7 @@ namespace pelviFen
 
                 case 45:
                     g.KeepScorePickOff(g.KSList, g.PlayerOn2nd.Batter.PlayerID, "Pk Off 2-4");
-                    nObserved = true;
+                    addOut = true;
                     if (g.PlayerOn2nd.ReachedOnError == false)
                         g.ShouldBeOuts++;
                     // This pickoff also adds a ball to the batter's count.
@@ -518,7 +518,7 @@ namespace pelviFen
 
             // All outs recorded in this call are applied here at once. InningsPitched must run
             // after this, because it compares against the starting outs.
-            if(nObserved == true)
+            if(addOut == true)
                 g.Outs++;
             g.InningsPitched(g, outs);
             return iRollData;
