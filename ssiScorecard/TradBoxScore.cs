@@ -19,30 +19,30 @@ namespace ssiScorecard
 
         public void PrintTradBS(string strFSavedFileName, BaseballGame myG)
         {
-            string iFileName = Path.GetFileName(strFSavedFileName);
+            string sFileName = Path.GetFileName(strFSavedFileName);
             
 
-            string s = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-            s = s + "\\BoxScores";
-            Directory.CreateDirectory(s);
+            string sFolder = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            sFolder = sFolder + "\\" + C_BOXSCORE_FOLDER_NAME;
+            Directory.CreateDirectory(sFolder);
             // The test ignores case, so "Game1.SSI" loses its last four characters and becomes
             // BoxScores\Game1_TradBox.txt; otherwise every ".np3" in the name is replaced.
-            if(iFileName.ToUpper().EndsWith(".SSI"))
+            if(sFileName.ToUpper().EndsWith(".SSI"))
             {
-                iFileName = string.Format("{0}\\{1}", s, iFileName.Substring(0, iFileName.Length - 4) + "_TradBox.txt");
+                sFileName = string.Format("{0}\\{1}", sFolder, sFileName.Substring(0, sFileName.Length - 4) + "_TradBox.txt");
             }
             else
             {
-                iFileName = string.Format("{0}\\{1}", s, iFileName.Replace(C_FILE_EXT, "_TradBox.txt"));
+                sFileName = string.Format("{0}\\{1}", sFolder, sFileName.Replace(C_FILE_EXT, "_TradBox.txt"));
             }
             // The BoxScores folder is made above; this constructor sits outside the try.
-            StreamWriter iSW_TradSc = new StreamWriter(iFileName);
+            StreamWriter swTradBS = new StreamWriter(sFileName);
             try
             {
-                iSW_TradSc.WriteLine(string.Format("{0}", Path.GetFileName(strFSavedFileName)));
+                swTradBS.WriteLine(string.Format("{0}", Path.GetFileName(strFSavedFileName)));
 
                 
-                iSW_TradSc.WriteLine("✔");
+                swTradBS.WriteLine("✔");
             }
             catch (Exception ex)
             {
@@ -50,7 +50,7 @@ namespace ssiScorecard
             }
             finally
             {
-                iSW_TradSc.Close();
+                swTradBS.Close();
             }
         }
 
