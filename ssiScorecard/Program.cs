@@ -59,9 +59,9 @@ namespace ssiScorecard
         /// </summary>
         private static ArrayList GetTeams(string sDBLocation)
         {
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", C_PROVIDER_NAME, sDBLocation);
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", C_PROVIDER_NAME, sDBLocation);
             OleDbCommand cmdTeams = new OleDbCommand();
-            cmdTeams.Connection = new OleDbConnection(sDBPathName);
+            cmdTeams.Connection = new OleDbConnection(sConnectionString);
             cmdTeams.CommandText = "SELECT TeamID, ShortName FROM Team ORDER BY TeamID;";
             DataTable tbTeams = new DataTable("dtTeams");
             new OleDbDataAdapter(cmdTeams).Fill(tbTeams);

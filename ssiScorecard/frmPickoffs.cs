@@ -91,21 +91,21 @@ namespace ssiScorecard
             // The connection string is rebuilt from the two shared fields on every call and also
             // sets the Jet engine type and database password properties; a provider name the
             // machine does not have makes Fill throw.
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
                 // The connection is never opened explicitly: OleDbDataAdapter.Fill opens a closed
                 // connection itself and closes it again when it finishes.
-                OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-                OleDbCommand cmdsubjectSelect = new OleDbCommand();
+                OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+                OleDbCommand cmdPickoffSelect = new OleDbCommand();
                 // The command carries the connection; the adapter built from it uses this command
                 // as its SelectCommand and reaches the database only through it.
-                cmdsubjectSelect.Connection = oleDBConn;
+                cmdPickoffSelect.Connection = oleDBConn;
                 // Jet SQL needs every extra INNER JOIN wrapped in its own parentheses, hence four
                 // opening brackets for four joins. All joins are inner, so a play is dropped when
                 // its PitcherID has no Player row or its game has no GamesPlayed or Team match.
                 // Team is derived: when VisitHome is 'v' it takes t2, the home team's short name,
                 // and otherwise t, the visiting team's. DiceResult is compared with the quoted
                 // text '37', so the column holds strings.
-                cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, gd.PitcherID, p.CardNameOne as [FName], " +
+                cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, gd.PitcherID, p.CardNameOne as [FName], " +
                     "p.CardNameTwo as [LName], iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, MyResult, MyReturn, FieldTotal, " +
                     "OnBase, Outs, InfieldIn, Bunting, HitRun " +
                     "FROM ((((GameDetail as gd " +
@@ -119,7 +119,7 @@ namespace ssiScorecard
                 // fewer than two outs. For example, FieldTotal 3 with Outs 1 is kept, FieldTotal 3
                 // with Outs 2 is dropped, and FieldTotal 4 is never kept. HitRun must be 0 on
                 // every row.
-                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
                 // A new DataTable is created on every call. The name passed in only sets TableName
                 // and plays no part in binding the grid.
                 DataTable tbPickoffPitcher = new DataTable("dtPickoff");
@@ -258,16 +258,16 @@ namespace ssiScorecard
         {
             // Every fill method builds its own connection from the same fields, so the queries run
             // one after another on separate connections opened and closed by Fill.
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-                OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-                OleDbCommand cmdsubjectSelect = new OleDbCommand();
-                cmdsubjectSelect.Connection = oleDBConn;
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+                OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+                OleDbCommand cmdPickoffSelect = new OleDbCommand();
+                cmdPickoffSelect.Connection = oleDBConn;
                 // FieldingData is joined on GameID alone, so before the WHERE every play pairs
                 // with every fielding row of its game. PositionID = 2 keeps only position-2 rows.
                 // The iif keeps the row whose TeamID is the home team when VisitHome is 'v', and
                 // the visiting team otherwise. Player then names that fielder, and fd.PlayerID is
                 // exposed as CatcherID.
-                cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+                cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                     " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                     "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                     "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -282,7 +282,7 @@ namespace ssiScorecard
 
                 // Unlike the pitcher query, this SELECT also returns PositionID and takes the
                 // names from the fielder's Player row; the grid layout below accounts for both.
-                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
                 DataTable tbPickoffBunts = new DataTable("dtPickoffBunt");
                 // One play becomes as many rows as there are matching position-2 records for the
                 // defending team in that game; with exactly one such record, rows and plays match
@@ -387,14 +387,14 @@ namespace ssiScorecard
         /// </summary>
         private void CatcherRunnerOnFirstHitRun()
         {
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-            OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-            OleDbCommand cmdsubjectSelect = new OleDbCommand();
-            cmdsubjectSelect.Connection = oleDBConn;
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+            OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+            OleDbCommand cmdPickoffSelect = new OleDbCommand();
+            cmdPickoffSelect.Connection = oleDBConn;
             // Only the WHERE clause differs from the bunt query. A play can never appear in both
             // grids, because DiceResult cannot be '38' and '39' at once. No FieldTotal or Outs
             // condition applies, so those visible columns may hold any value.
-            cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+            cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                 " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                 "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                 "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -409,7 +409,7 @@ namespace ssiScorecard
 
             // There is no try block here: a failed Fill throws up to frmPickoffs_Load, and every
             // method after this one in that sequence is skipped.
-            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
             DataTable tbPickoffHitRun = new DataTable("dtPickoffHitRun");
             oleDBadapter.Fill(tbPickoffHitRun);
             dtGrdVwRunnerOn1stHitRun.DataSource = tbPickoffHitRun;
@@ -507,16 +507,16 @@ namespace ssiScorecard
             {
                 // Because this line is inside the try, even a failure while building the
                 // connection or command is reported here rather than in frmPickoffs_Load.
-                string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-                OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-                OleDbCommand cmdsubjectSelect = new OleDbCommand();
-                cmdsubjectSelect.Connection = oleDBConn;
+                string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+                OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+                OleDbCommand cmdPickoffSelect = new OleDbCommand();
+                cmdPickoffSelect.Connection = oleDBConn;
                 // The WHERE has two alternatives joined by OR, each repeating OnBase = 2: code
                 // '37' with FieldTotal 1 and no bunt, or code '39' with a bunt at any FieldTotal.
                 // For example, '39' with Bunting 1 and FieldTotal 3 is kept, '37' with Bunting 0
                 // and FieldTotal 2 is dropped, and '37' with Bunting 1 is dropped whatever
                 // FieldTotal is.
-                cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, gd.PitcherID, p.CardNameOne as [FName], " +
+                cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, gd.PitcherID, p.CardNameOne as [FName], " +
                     "p.CardNameTwo as [LName], iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, MyResult, MyReturn, FieldTotal, " +
                     "OnBase, Outs, InfieldIn, Bunting, HitRun " +
                     "FROM ((((GameDetail as gd " +
@@ -526,7 +526,7 @@ namespace ssiScorecard
                     "INNER JOIN Team as t2 on t2.TeamID = gp.HomeTeamID) " +
                     "WHERE (DiceResult = '37' and OnBase = 2 and FieldTotal = 1 and Bunting = 0) or (DiceResult = '39' and OnBase = 2 and Bunting = 1);";
 
-                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
                 DataTable tbPickoffPitcher = new DataTable("dtPickoff");
                 // With no matching play, Fill leaves the table empty, the grid shows only headers,
                 // and the label reads "0 Runners Picked Off 2nd by the Pitcher".
@@ -640,15 +640,15 @@ namespace ssiScorecard
         /// </summary>
         private void CatcherRunnerOnSecond()
         {
-                string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-                OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-                OleDbCommand cmdsubjectSelect = new OleDbCommand();
-                cmdsubjectSelect.Connection = oleDBConn;
+                string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+                OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+                OleDbCommand cmdPickoffSelect = new OleDbCommand();
+                cmdPickoffSelect.Connection = oleDBConn;
                 // Jet evaluates AND before OR, so the bracketed group reads as ('39' and Bunting =
                 // 1) or ('41' and FieldTotal = 1), and the outer AND terms then apply to both. For
                 // example, '41' with Bunting 0 and FieldTotal 1 is kept, '41' with FieldTotal 2 is
                 // dropped, and '39' with Bunting 0 is dropped.
-                cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+                cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                     " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                     "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                     "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -661,7 +661,7 @@ namespace ssiScorecard
                     "WHERE (DiceResult = '39' and Bunting = 1 OR DiceResult = '41' and FieldTotal = 1)  AND OnBase = 2 and PositionID = 2 and " +
                     "iif(VisitHome = 'v',gp.HomeTeamID=fd.TeamID,gp.VisitTeamID=fd.TeamID);";
            
-                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+                OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
                 DataTable tbPickoffBunts = new DataTable("dtPickoffBunt");
                 // Rows come from either branch; the PRN column shows '39' or '41' and tells them
                 // apart.
@@ -764,15 +764,15 @@ namespace ssiScorecard
         /// </summary>
         private void CatcherRunnerOnThird()
         {
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-            OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-            OleDbCommand cmdsubjectSelect = new OleDbCommand();
-            cmdsubjectSelect.Connection = oleDBConn;
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+            OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+            OleDbCommand cmdPickoffSelect = new OleDbCommand();
+            cmdPickoffSelect.Connection = oleDBConn;
             // With AND binding before OR, the bracketed group reads as ('37' and Bunting = 1) or
             // ('41' and InfieldIn = 0). InfieldIn, though hidden in the grid, decides which '41'
             // rows stay: a '41' play with InfieldIn 1 is dropped, one with InfieldIn 0 is kept at
             // any Bunting value.
-            cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+            cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                 " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                 "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                 "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -785,7 +785,7 @@ namespace ssiScorecard
                 "WHERE (DiceResult = '37' and Bunting = 1 OR DiceResult = '41' and InfieldIn = 0)  AND OnBase = 3 and PositionID = 2 and " +
                 "iif(VisitHome = 'v',gp.HomeTeamID=fd.TeamID,gp.VisitTeamID=fd.TeamID);";
 
-            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
             DataTable tbPickoffBunts = new DataTable("dtPickoffBunt");
             // The table holds one row per matching play and fielding-record pair, so the count
             // below follows the same duplicate rule as the other catcher grids.
@@ -890,13 +890,13 @@ namespace ssiScorecard
         {
             try
             {
-                    string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-                    OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-                    OleDbCommand cmdsubjectSelect = new OleDbCommand();
-                    cmdsubjectSelect.Connection = oleDBConn;
+                    string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+                    OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+                    OleDbCommand cmdPickoffSelect = new OleDbCommand();
+                    cmdPickoffSelect.Connection = oleDBConn;
                     // A single condition: code '37' with Bunting = 1 at OnBase = 4. No FieldTotal,
                     // Outs or HitRun test applies, so those columns may hold any value.
-                    cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, gd.PitcherID, p.CardNameOne as [FName], " +
+                    cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, gd.PitcherID, p.CardNameOne as [FName], " +
                         "p.CardNameTwo as [LName], iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, MyResult, MyReturn, FieldTotal, " +
                         "OnBase, Outs, InfieldIn, Bunting, HitRun " +
                         "FROM ((((GameDetail as gd " +
@@ -906,7 +906,7 @@ namespace ssiScorecard
                         "INNER JOIN Team as t2 on t2.TeamID = gp.HomeTeamID) " +
                         "WHERE (DiceResult = '37' and OnBase = 4 and Bunting = 1);";
 
-                    OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+                    OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
                     DataTable tbPickoffPitcher = new DataTable("dtPickoff");
                     // The same Player join on gd.PitcherID applies, so a play whose pitcher id has
                     // no Player row is missing from this table and from the count.
@@ -1014,15 +1014,15 @@ namespace ssiScorecard
         /// </summary>
         private void CatcherRunnerOnFirstSecond()
         {
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-            OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-            OleDbCommand cmdsubjectSelect = new OleDbCommand();
-            cmdsubjectSelect.Connection = oleDBConn;
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+            OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+            OleDbCommand cmdPickoffSelect = new OleDbCommand();
+            cmdPickoffSelect.Connection = oleDBConn;
             // A plain chain of ANDs: every row has DiceResult '39', Bunting 1, OnBase 4 and
             // PositionID 2, and the iif limits the fielder to the defending team. A play never
             // appears in both grids of this tab, because the pitcher grid requires '37' and this
             // one '39'.
-            cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+            cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                 " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                 "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                 "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -1035,7 +1035,7 @@ namespace ssiScorecard
                 "WHERE DiceResult = '39' AND Bunting = 1  AND OnBase = 4 and PositionID = 2 and " +
                 "iif(VisitHome = 'v',gp.HomeTeamID=fd.TeamID,gp.VisitTeamID=fd.TeamID);";
 
-            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
             DataTable tbPickoffBunts = new DataTable("dtPickoffBunt");
             // The local table and adapter are not kept in fields; once bound, the grid's
             // DataSource is the only reference to the table.
@@ -1135,15 +1135,15 @@ namespace ssiScorecard
         /// </summary>
         private void CatcherRunnerOnFirstThird()
         {
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-            OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-            OleDbCommand cmdsubjectSelect = new OleDbCommand();
-            cmdsubjectSelect.Connection = oleDBConn;
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+            OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+            OleDbCommand cmdPickoffSelect = new OleDbCommand();
+            cmdPickoffSelect.Connection = oleDBConn;
             // Three fully bracketed alternatives: '39' with FieldTotal 1, '38' with HitRun 1, or
             // '37' with Bunting 1. Any one of them, plus OnBase 5 and the defending position-2
             // fielder, keeps the row. For example, '38' with HitRun 1 and FieldTotal 4 is kept,
             // while '39' with FieldTotal 2 is dropped.
-            cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+            cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                 " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                 "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                 "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -1157,7 +1157,7 @@ namespace ssiScorecard
                 "AND PositionID = 2 and " +
                 "iif(VisitHome = 'v',gp.HomeTeamID=fd.TeamID,gp.VisitTeamID=fd.TeamID);";
 
-            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
             DataTable tbPickoffBunts = new DataTable("dtPickoffBunt");
             // As in the other catcher grids, a play repeats once for each matching position-2
             // record of the defending team in that game.
@@ -1258,14 +1258,14 @@ namespace ssiScorecard
         /// </summary>
         private void CatcherRunnerOnSecondThird()
         {
-            string sDBPathName = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
-            OleDbConnection oleDBConn = new OleDbConnection(sDBPathName);
-            OleDbCommand cmdsubjectSelect = new OleDbCommand();
-            cmdsubjectSelect.Connection = oleDBConn;
+            string sConnectionString = String.Format("Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", sProvider, sDBLocation);
+            OleDbConnection oleDBConn = new OleDbConnection(sConnectionString);
+            OleDbCommand cmdPickoffSelect = new OleDbCommand();
+            cmdPickoffSelect.Connection = oleDBConn;
             // Three bracketed alternatives: '22' with FieldTotal 1 and InfieldIn 1, '37' with a
             // bunt, or '39' with a bunt. For example, '22' with FieldTotal 1 but InfieldIn 0 is
             // dropped, and '37' with Bunting 1 is kept at any FieldTotal or InfieldIn value.
-            cmdsubjectSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
+            cmdPickoffSelect.CommandText = "SELECT gd.GameID, t.ShortName as [Visit], t2.ShortName as [Home], gd.Inning, " +
                 " fd.PositionID, fd.PlayerID AS CatcherID, p.CardNameOne AS FName, p.CardNameTwo AS LName, " +
                 "iif(gd.VisitHome = 'v', t2.ShortName, t.ShortName) as [Team], DiceResult as PRN, PRNChange, " +
                 "MyResult, MyReturn, FieldTotal, OnBase, Outs, InfieldIn, Bunting, HitRun " +
@@ -1278,7 +1278,7 @@ namespace ssiScorecard
                 "WHERE ((DiceResult = '22' AND FieldTotal = 1 AND InfieldIn = 1) or (DiceResult = '37' AND Bunting = 1) or (DiceResult = '39' AND Bunting = 1)) AND OnBase = 6 " +
                 "AND PositionID = 2 and iif(VisitHome = 'v',gp.HomeTeamID=fd.TeamID,gp.VisitTeamID=fd.TeamID);";
 
-            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdsubjectSelect);
+            OleDbDataAdapter oleDBadapter = new OleDbDataAdapter(cmdPickoffSelect);
             DataTable tbPickoffBunts = new DataTable("dtPickoffBunt");
             oleDBadapter.Fill(tbPickoffBunts);
             dtGrdVwRunnerOn2nd3rd.DataSource = tbPickoffBunts;
